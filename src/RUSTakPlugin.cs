@@ -3,14 +3,19 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using BepInEx;
 using BepInEx.Bootstrap;
+using BepInEx.Logging;
 using HarmonyLib;
 using OtherLoader;
 using UnityEngine;
 
 namespace Meltavan.RUSTak
 {
+    [BepInPlugin("Meltavan.RUSTak", "RUSTak", "1.0.0")]
     public partial class RUSTakPlugin : BaseUnityPlugin
     {
+        private static readonly string BasePath;
+        internal new static ManualLogSource Logger;
+
         static RUSTakPlugin()
         {
             // Resolved once per type, before any instance exists, so LoadAssets can pass the

@@ -1,0 +1,1 @@
+dotnet run | grep -x "Meltavan.RUSTak loads $(pwd -P)/bin/Debug/net10.0/rustak"
